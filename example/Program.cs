@@ -1,0 +1,2 @@
+System.Console.WriteLine(Branding.CompanyName + " " + Branding.ProductName);
+System.Console.WriteLine(Branding.Copyright);
